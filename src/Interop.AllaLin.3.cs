@@ -1,0 +1,179 @@
+namespace AllaLin
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Runtime-callable wrapper for the jump label control; the methods are extern and COM supplies
+    /// the bodies, so member order and signatures must stay in step with the type library or calls
+    /// reach the wrong vtable slot.
+    /// </summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
+    [ComSourceInterfaces("AllaLin.__TELTANORJumpLabel\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("0B51DED2-6EE1-4051-9E6F-63A89C4231AF")]
+    public class TELTANORJumpLabelClass : _TELTANORJumpLabel, TELTANORJumpLabel, __TELTANORJumpLabel_Event, TELTANORCtlSupportLib._IQSSCtl, TELTANORHook._IQSSMsgHookClient
+    {
+        /// <summary>
+        /// DispId -514 is the standard OLE Enabled dispatch id, so containers that set Enabled by
+        /// id reach this property.
+        /// </summary>
+        [DispId(-514)]
+        public virtual extern void set_Enabled(ref bool p0);
+        [DispId(-514)]
+        public virtual extern bool get_Enabled();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern VBRUN.AmbientProperties get_Ambient();
+        public virtual extern void set_BackColor(ref TELTANORUser.TELTANOR_ColorIndex p0);
+        /// <summary>
+        /// Implemented explicitly, so BackColor can only be read through _IQSSCtl; the class itself
+        /// exposes only the setter.
+        /// </summary>
+        extern TELTANORUser.TELTANOR_ColorIndex TELTANORCtlSupportLib._IQSSCtl.get_BackColor();
+        public virtual extern int get_ContainerHwnd();
+        public virtual extern void set_CurrentX(ref float p0);
+        public virtual extern float get_CurrentX();
+        public virtual extern void set_CurrentY(ref float p0);
+        public virtual extern float get_CurrentY();
+        /// <summary>
+        /// Explicit _IQSSCtl versions of Enabled sit beside the public pair so each interface keeps
+        /// its own vtable entry.
+        /// </summary>
+        extern void TELTANORCtlSupportLib._IQSSCtl.set_Enabled(ref bool p0);
+        extern bool TELTANORCtlSupportLib._IQSSCtl.get_Enabled();
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Extender();
+        public virtual extern bool get_HasDC();
+        extern bool TELTANORCtlSupportLib._IQSSCtl.HasFocus { get; }
+        public virtual extern bool get_HasHwnd();
+        public virtual extern int get_hdc();
+        public virtual extern int get_hWnd();
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Parent();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern VBA.Collection get_ParentControls();
+        /// <summary>
+        /// The colour comes back as an OLE_COLOR, an unsigned 32-bit value, not as a
+        /// System.Drawing.Color.
+        /// </summary>
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint get_PointColor(ref float X, ref float Y);
+        public virtual extern void set_PointColor(ref float X, ref float Y, [ComAliasName("stdole.OLE_COLOR")] ref uint p2);
+        public virtual extern int get_UserCtlHeight();
+        public virtual extern void set_UserCtlHeight(ref int p0);
+        public virtual extern int get_UserCtlWidth();
+        public virtual extern void set_UserCtlWidth(ref int p0);
+        public virtual extern void Cls();
+        /// <summary>
+        /// EndPointOption falls back to CtlDrawLineEndPoint_Default when omitted; Color is passed
+        /// as a VARIANT, so a missing value reaches COM as an omitted optional argument.
+        /// </summary>
+        public virtual extern void DrawBox(ref float X1, ref float Y1, ref float X2, ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.CtlDrawLineEndPoint_Default)] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawFilledBox(ref float X1, ref float Y1, ref float X2, ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.CtlDrawLineEndPoint_Default)] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawLine(ref float X1, ref float Y1, ref float X2, ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.CtlDrawLineEndPoint_Default)] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawLineFromCurPos(ref float X2, ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.CtlDrawLineEndPoint_Default)] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawLineRelToCurPos(ref float X1, ref float Y1, ref float X2, ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.CtlDrawLineEndPoint_Default)] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        /// <summary>
+        /// Each size and source argument is an optional VARIANT; leaving one out lets the control
+        /// pick its own value for that argument.
+        /// </summary>
+        public virtual extern void PaintPicture([In, MarshalAs(UnmanagedType.Interface)] ref stdole.StdPicture Pic, ref float DestLeft, ref float DestTop, [Optional, MarshalAs(UnmanagedType.Struct)] ref object DestWd, [Optional, MarshalAs(UnmanagedType.Struct)] ref object DestHt, [Optional, MarshalAs(UnmanagedType.Struct)] ref object SrcLeft, [Optional, MarshalAs(UnmanagedType.Struct)] ref object SrcTop, [Optional, MarshalAs(UnmanagedType.Struct)] ref object SrcWd, [Optional, MarshalAs(UnmanagedType.Struct)] ref object SrcHt, [Optional] ref VBRUN.RasterOpConstants OpCode);
+        public virtual extern void PrintString([MarshalAs(UnmanagedType.BStr)] ref string s);
+        public virtual extern void Refresh();
+        public virtual extern void Size(ref int Width, ref int Height);
+        public virtual extern float TextHeight([MarshalAs(UnmanagedType.BStr)] ref string Text);
+        public virtual extern float TextWidth([MarshalAs(UnmanagedType.BStr)] ref string Text);
+        /// <summary>
+        /// Callback for the message hook; wParam and lParam are in/out and NoDef is passed by
+        /// reference, so the control can rewrite the message and set NoDef for the hook.
+        /// </summary>
+        public virtual extern int MsgHooked([In, MarshalAs(UnmanagedType.Interface)] ref TELTANORHook.TELTANORMsgHook Hook, [In] int hWnd, [In] int msg, [In, Out] ref int wParam, [In, Out] ref int lParam, [In, Out] ref bool NoDef);
+    }
+
+    /// <summary>
+    /// Wrapper for the print preview box; the DispIds fix dispatch routing and must match the type
+    /// library.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("AllaLin.__TELTANORPrint\0\0")]
+    [Guid("79B7C9D8-3FAD-40BE-A614-784543666534"), ComImport, TypeLibType(TypeLibTypeFlags.FControl)]
+    public class TELTANORPrintClass : _TELTANORPrint, TELTANORPrint, __TELTANORPrint_Event
+    {
+        [DispId(0x60030008)]
+        public virtual extern void AddText([In, MarshalAs(UnmanagedType.BStr)] string pstrText);
+        /// <summary>
+        /// The file name is passed in/out, so the control may write a changed name back into the
+        /// caller's string.
+        /// </summary>
+        [DispId(0x60030009)]
+        public virtual extern void AddTextAsFile([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pstrFileName);
+        [DispId(0x6003000e)]
+        public virtual extern void ClosePrintBox();
+        /// <summary>
+        /// IsModal defaults to false, so a plain call shows the box modeless.
+        /// </summary>
+        [DispId(0x60030007)]
+        public virtual extern void ShowPrintBox([In] bool IsModal = false);
+    }
+
+    /// <summary>
+    /// Wrapper for the OK/Cancel/Help button strip; it adds only the standard Enabled property.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FControl), ComImport, Guid("2A5468A1-D7D4-43B0-BB3D-86BDC483894D"), ComSourceInterfaces("AllaLin.__TELTANORStdDlgCmdBtns\0\0"), ClassInterface(ClassInterfaceType.None)]
+    public class TELTANORStdDlgCmdBtnsClass : _TELTANORStdDlgCmdBtns, TELTANORStdDlgCmdBtns, __TELTANORStdDlgCmdBtns_Event
+    {
+        [DispId(-514)]
+        public virtual extern void set_Enabled(ref bool p0);
+        [DispId(-514)]
+        public virtual extern bool get_Enabled();
+    }
+
+    /// <summary>
+    /// Wrapper for the vertical scroll bar; each getter and setter pair shares one DispId so COM
+    /// sees a single property.
+    /// </summary>
+    [Guid("9CE1C46C-6739-4995-ABC5-AADFBA0495C2"), TypeLibType(TypeLibTypeFlags.FControl), ComImport, ComSourceInterfaces("AllaLin.__QSSVScroll\0\0"), ClassInterface(ClassInterfaceType.None)]
+    public class QSSVScrollClass : _QSSVScroll, QSSVScroll, __QSSVScroll_Event
+    {
+        [DispId(1745027076)]
+        public virtual extern void set_LargeChange(ref int p0);
+        [DispId(1745027076)]
+        public virtual extern int get_LargeChange();
+        /// <summary>
+        /// FUiDefault marks Max as the property a designer offers first for this control.
+        /// </summary>
+        [TypeLibFunc(TypeLibFuncFlags.FUiDefault), DispId(1745027075)]
+        public virtual extern void set_Max(ref int p0);
+        [DispId(1745027075), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
+        public virtual extern int get_Max();
+        [DispId(1745027074)]
+        public virtual extern void set_Min(ref int p0);
+        [DispId(1745027074)]
+        public virtual extern int get_Min();
+        [DispId(1745027073)]
+        public virtual extern void set_SmallChange(ref int p0);
+        [DispId(1745027073)]
+        public virtual extern int get_SmallChange();
+        [DispId(1745027072)]
+        public virtual extern void set_Value(ref int p0);
+        [DispId(1745027072)]
+        public virtual extern int get_Value();
+        [DispId(-514)]
+        public virtual extern void set_Enabled(ref bool p0);
+        [DispId(-514)]
+        public virtual extern bool get_Enabled();
+    }
+
+    /// <summary>
+    /// Button ids for the command button strip; the values 0, 1 and 2 match the type library and
+    /// must not be renumbered.
+    /// </summary>
+    [Guid("B0C52DA9-0764-4709-93D0-846BB3639031")]
+    public enum TELTANOR_StdDlgCmdBtn
+    {
+        StdDlgCmdBtn_OK = 0,
+        StdDlgCmdBtn_Cancel = 1,
+        StdDlgCmdBtn_Help = 2
+    }
+}

@@ -1,0 +1,10 @@
+namespace AllaLin
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Delegate for the MouseLeave event; not exposed to COM.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __TELTANORCommandButton_MouseLeaveEventHandler();
+}

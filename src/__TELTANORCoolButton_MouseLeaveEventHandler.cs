@@ -1,0 +1,10 @@
+namespace AllaLin
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Delegate for the styled button's MouseLeave event; not COM visible.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __TELTANORCoolButton_MouseLeaveEventHandler();
+}

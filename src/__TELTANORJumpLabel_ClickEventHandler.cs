@@ -1,0 +1,10 @@
+namespace AllaLin
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Delegate for the link label's Click event; not COM visible.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __TELTANORJumpLabel_ClickEventHandler();
+}
