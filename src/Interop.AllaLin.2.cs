@@ -104,6 +104,10 @@ namespace AllaLin
         extern void TELTANORCtlSupportLib._IQSSCtl.set_Enabled([In, Out] ref bool p0);
         extern bool TELTANORCtlSupportLib._IQSSCtl.get_Enabled();
         extern bool TELTANORCtlSupportLib._IQSSCtl.HasFocus { get; }
+        public virtual extern event __TELTANORCoolButton_ClickEventHandler Click;
+        public virtual extern event __TELTANORCoolButton_MouseEnterEventHandler MouseEnter;
+        public virtual extern event __TELTANORCoolButton_MouseHoverEventHandler MouseHover;
+        public virtual extern event __TELTANORCoolButton_MouseLeaveEventHandler MouseLeave;
     }
 
     /// <summary>
@@ -145,6 +149,8 @@ namespace AllaLin
         /// </summary>
         [DispId(0x68070000)]
         public virtual extern void set_Value([In, Out] ref int p0);
+        public virtual extern event __QSSHScroll_ChangeEventHandler Change;
+        public virtual extern event __QSSHScroll_ScrollEventHandler Scroll;
     }
 
     [ClassInterface((short) 0), ComImport, ComSourceInterfaces("AllaLin.__TELTANORInstaPrint\0\0"), Guid("61B1381D-55A4-4EC5-A391-2F9AF840B7FE"), TypeLibType((short) 32)]

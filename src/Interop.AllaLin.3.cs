@@ -89,6 +89,10 @@ namespace AllaLin
         /// reference, so the control can rewrite the message and set NoDef for the hook.
         /// </summary>
         public virtual extern int MsgHooked([In, MarshalAs(UnmanagedType.Interface)] ref TELTANORHook.TELTANORMsgHook Hook, [In] int hWnd, [In] int msg, [In, Out] ref int wParam, [In, Out] ref int lParam, [In, Out] ref bool NoDef);
+        public virtual extern event __TELTANORJumpLabel_ClickEventHandler Click;
+        public virtual extern event __TELTANORJumpLabel_MouseEnterEventHandler MouseEnter;
+        public virtual extern event __TELTANORJumpLabel_MouseHoverEventHandler MouseHover;
+        public virtual extern event __TELTANORJumpLabel_MouseLeaveEventHandler MouseLeave;
     }
 
     /// <summary>
@@ -127,6 +131,7 @@ namespace AllaLin
         public virtual extern void set_Enabled(ref bool p0);
         [DispId(-514)]
         public virtual extern bool get_Enabled();
+        public virtual extern event __TELTANORStdDlgCmdBtns_ClickEventHandler Click;
     }
 
     /// <summary>
@@ -163,6 +168,8 @@ namespace AllaLin
         public virtual extern void set_Enabled(ref bool p0);
         [DispId(-514)]
         public virtual extern bool get_Enabled();
+        public virtual extern event __QSSVScroll_ChangeEventHandler Change;
+        public virtual extern event __QSSVScroll_ScrollEventHandler Scroll;
     }
 
     /// <summary>

@@ -119,6 +119,17 @@ namespace AllaLin
 			}
 		}
 
+		event __QSSVScroll_ChangeEventHandler __QSSVScroll_Event.Change
+		{
+			add { add_Change(value); }
+			remove { remove_Change(value); }
+		}
+		event __QSSVScroll_ScrollEventHandler __QSSVScroll_Event.Scroll
+		{
+			add { add_Scroll(value); }
+			remove { remove_Scroll(value); }
+		}
+
 		public __QSSVScroll_EventProvider (object container)
 		{
 			// The cast throws InvalidCastException at construction if the control does not expose
@@ -213,6 +224,12 @@ namespace AllaLin
 					}
 				}
 			}
+		}
+
+		event __TELTANORStdDlgCmdBtns_ClickEventHandler __TELTANORStdDlgCmdBtns_Event.Click
+		{
+			add { add_Click(value); }
+			remove { remove_Click(value); }
 		}
 
 		public __TELTANORStdDlgCmdBtns_EventProvider (object container)
@@ -493,6 +510,27 @@ namespace AllaLin
 					}
 				}
 			}
+		}
+
+		event __TELTANORJumpLabel_ClickEventHandler __TELTANORJumpLabel_Event.Click
+		{
+			add { add_Click(value); }
+			remove { remove_Click(value); }
+		}
+		event __TELTANORJumpLabel_MouseEnterEventHandler __TELTANORJumpLabel_Event.MouseEnter
+		{
+			add { add_MouseEnter(value); }
+			remove { remove_MouseEnter(value); }
+		}
+		event __TELTANORJumpLabel_MouseHoverEventHandler __TELTANORJumpLabel_Event.MouseHover
+		{
+			add { add_MouseHover(value); }
+			remove { remove_MouseHover(value); }
+		}
+		event __TELTANORJumpLabel_MouseLeaveEventHandler __TELTANORJumpLabel_Event.MouseLeave
+		{
+			add { add_MouseLeave(value); }
+			remove { remove_MouseLeave(value); }
 		}
 
 		public __TELTANORJumpLabel_EventProvider (object container)

@@ -352,5 +352,9 @@ namespace AllaLin
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int MsgHooked([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]ref TELTANORHook.TELTANORMsgHook Hook, [System.Runtime.InteropServices.In]int hWnd, [System.Runtime.InteropServices.In]int msg, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out]ref int wParam, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out]ref int lParam, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out]ref bool NoDef);
+        public virtual extern event AllaLin.__TELTANORCommandButton_ClickEventHandler Click;
+        public virtual extern event AllaLin.__TELTANORCommandButton_MouseEnterEventHandler MouseEnter;
+        public virtual extern event AllaLin.__TELTANORCommandButton_MouseHoverEventHandler MouseHover;
+        public virtual extern event AllaLin.__TELTANORCommandButton_MouseLeaveEventHandler MouseLeave;
     }
 }
