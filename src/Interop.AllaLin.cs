@@ -130,6 +130,26 @@ namespace AllaLin
 			remove { remove_Scroll(value); }
 		}
 
+		~__QSSVScroll_EventProvider()
+		{
+			lock (this)
+			{
+				// A finalizer must not throw, so the Unadvise calls and the release share one
+				// try/catch that swallows the exception.
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (__QSSVScroll_SinkHelper tmp in this.m_aEventSinkHelpers)
+							this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
 		public __QSSVScroll_EventProvider (object container)
 		{
 			// The cast throws InvalidCastException at construction if the control does not expose
@@ -137,11 +157,12 @@ namespace AllaLin
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 		/// <summary>
-		/// Dispose only suppresses finalization. It does not Unadvise sinks or release the
-		/// connection point, so handlers stay connected until they are removed one by one.
+		/// Dispose runs the finalizer, which unadvises every sink still connected and releases the
+		/// connection point, then suppresses finalization so that it runs only once.
 		/// </summary>
 		public void Dispose()
 		{
+			typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -232,12 +253,33 @@ namespace AllaLin
 			remove { remove_Click(value); }
 		}
 
+		~__TELTANORStdDlgCmdBtns_EventProvider()
+		{
+			lock (this)
+			{
+				// A finalizer must not throw, so the Unadvise calls and the release share one
+				// try/catch that swallows the exception.
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (__TELTANORStdDlgCmdBtns_SinkHelper tmp in this.m_aEventSinkHelpers)
+							this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
 		public __TELTANORStdDlgCmdBtns_EventProvider (object container)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 		public void Dispose()
 		{
+			typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -533,12 +575,33 @@ namespace AllaLin
 			remove { remove_MouseLeave(value); }
 		}
 
+		~__TELTANORJumpLabel_EventProvider()
+		{
+			lock (this)
+			{
+				// A finalizer must not throw, so the Unadvise calls and the release share one
+				// try/catch that swallows the exception.
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (__TELTANORJumpLabel_SinkHelper tmp in this.m_aEventSinkHelpers)
+							this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
 		public __TELTANORJumpLabel_EventProvider (object container)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
 		public void Dispose()
 		{
+			typeof(System.Object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

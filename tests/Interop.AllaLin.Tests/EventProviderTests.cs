@@ -190,6 +190,67 @@ namespace AllaLin.Tests
         }
 
         [Fact]
+        public void DisposeDisconnectsEveryHandler()
+        {
+            AssertDisposeDisconnects(typeof(__TELTANORCommandButton), control =>
+            {
+                var events = control.Events<__TELTANORCommandButton_Event>();
+                events.Click += () => log.Add("Click");
+                events.MouseLeave += () => log.Add("MouseLeave");
+                return events;
+            }, -600, 3);
+            AssertDisposeDisconnects(typeof(__TELTANORCoolButton), control =>
+            {
+                var events = control.Events<__TELTANORCoolButton_Event>();
+                events.Click += () => log.Add("Click");
+                events.MouseEnter += () => log.Add("MouseEnter");
+                return events;
+            }, -600, 1);
+            AssertDisposeDisconnects(typeof(__TELTANORJumpLabel), control =>
+            {
+                var events = control.Events<__TELTANORJumpLabel_Event>();
+                events.Click += () => log.Add("Click");
+                events.MouseHover += () => log.Add("MouseHover");
+                return events;
+            }, -600, 2);
+            AssertDisposeDisconnects(typeof(__QSSHScroll), control =>
+            {
+                var events = control.Events<__QSSHScroll_Event>();
+                events.Change += () => log.Add("Change");
+                events.Scroll += () => log.Add("Scroll");
+                return events;
+            }, 1, 2);
+            AssertDisposeDisconnects(typeof(__QSSVScroll), control =>
+            {
+                var events = control.Events<__QSSVScroll_Event>();
+                events.Change += () => log.Add("Change");
+                events.Scroll += () => log.Add("Scroll");
+                return events;
+            }, 1, 2);
+
+            // The strip has one event: two handlers on it.
+            var strip = new StandInControl(typeof(__TELTANORStdDlgCmdBtns));
+            var stripEvents = strip.Events<__TELTANORStdDlgCmdBtns_Event>();
+            stripEvents.Click += (ref TELTANOR_StdDlgCmdBtn btn) => log.Add("Click");
+            stripEvents.Click += (ref TELTANOR_StdDlgCmdBtn btn) => log.Add("Click 2");
+            ((IDisposable)stripEvents).Dispose();
+            Assert.Equal(0, strip.Connections);
+            strip.Fire(1, TELTANOR_StdDlgCmdBtn.StdDlgCmdBtn_OK);
+            Assert.Empty(log);
+        }
+
+        void AssertDisposeDisconnects(Type source, Func<StandInControl, object> addTwoHandlers, params int[] dispIds)
+        {
+            var control = new StandInControl(source);
+            var events = (IDisposable)addTwoHandlers(control);
+            Assert.Equal(2, control.Connections);
+            events.Dispose();
+            Assert.Equal(0, control.Connections);
+            FireAll(control, dispIds);
+            Assert.Empty(log);
+        }
+
+        [Fact]
         public void AProviderOverANonContainerFailsWhenMade()
         {
             var eventInterfaces = new[]
