@@ -7,7 +7,7 @@ namespace AllaLin
     /// The class interface is off (ClassInterfaceType.None), so callers use the interfaces this
     /// class implements, and events come from the __QSSHScroll source interface.
     /// </summary>
-    [ClassInterface((short) 0), ComImport, ComSourceInterfaces("AllaLin.__QSSHScroll\0\0"), Guid("D54C2D42-83E0-4C36-92AC-4D6E47A4840A"), TypeLibType((short) 32)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, ComSourceInterfaces("AllaLin.__QSSHScroll\0\0"), Guid("D54C2D42-83E0-4C36-92AC-4D6E47A4840A"), TypeLibType(TypeLibTypeFlags.FControl)]
     public class QSSHScrollClass : _QSSHScroll, QSSHScroll, __QSSHScroll_Event
     {
         [DispId(-514)]
@@ -15,10 +15,10 @@ namespace AllaLin
         [DispId(0x68070004)]
         public virtual extern int get_LargeChange();
         /// <summary>
-        /// TypeLibFunc 0x200 marks Max as the type library's default bind member, and the setter
-        /// carries the same flag so both halves stay one property.
+        /// FUiDefault marks Max as the property a designer offers first, and the setter carries the
+        /// same flag so both halves stay one property.
         /// </summary>
-        [DispId(0x68070003), TypeLibFunc(0x200)]
+        [DispId(0x68070003), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
         public virtual extern int get_Max();
         [DispId(0x68070002)]
         public virtual extern int get_Min();
@@ -30,7 +30,7 @@ namespace AllaLin
         public virtual extern void set_Enabled([In, Out] ref bool p0);
         [DispId(0x68070004)]
         public virtual extern void set_LargeChange([In, Out] ref int p0);
-        [DispId(0x68070003), TypeLibFunc(0x200)]
+        [DispId(0x68070003), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
         public virtual extern void set_Max([In, Out] ref int p0);
         [DispId(0x68070002)]
         public virtual extern void set_Min([In, Out] ref int p0);

@@ -10,7 +10,7 @@ namespace AllaLin
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("AllaLin.__TELTANORCommandButton\0\0")]
     [System.Runtime.InteropServices.Guid("D812CA50-FA72-4CC0-ACD9-8194A8C00223")]
-    [System.Runtime.InteropServices.TypeLibType((short)32)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class TELTANORCommandButtonClass : AllaLin._TELTANORCommandButton, AllaLin.TELTANORCommandButton, AllaLin.__TELTANORCommandButton_Event, TELTANORCtlSupportLib._IQSSCtl, TELTANORHook._IQSSMsgHookClient
     {
         /// <summary>

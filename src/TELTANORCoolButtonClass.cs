@@ -3,7 +3,7 @@ namespace AllaLin
     using System;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), ComImport, Guid("B7622FA1-970A-424E-AF50-8119758877A1"), ComSourceInterfaces("AllaLin.__TELTANORCoolButton\0\0"), TypeLibType((short) 32)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("B7622FA1-970A-424E-AF50-8119758877A1"), ComSourceInterfaces("AllaLin.__TELTANORCoolButton\0\0"), TypeLibType(TypeLibTypeFlags.FControl)]
     public class TELTANORCoolButtonClass : _TELTANORCoolButton, TELTANORCoolButton, __TELTANORCoolButton_Event, TELTANORCtlSupportLib._IQSSCtl, TELTANORHook._IQSSMsgHookClient
     {
         /// <summary>

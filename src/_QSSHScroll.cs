@@ -20,12 +20,12 @@ namespace AllaLin
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030004), SpecialName]
         int get_LargeChange();
         /// <summary>
-        /// TypeLibFunc 0x200 is FUNCFLAG_FDEFAULTBIND; keep it on both Max accessors so binding
-        /// stays the same for getter and setter.
+        /// FUiDefault marks Max as the property a designer offers first; keep it on both Max accessors
+        /// so it stays the same for getter and setter.
         /// </summary>
-        [DispId(0x68030003), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x200)]
+        [DispId(0x68030003), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
         void set_Max([In, Out] ref int p0);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003), TypeLibFunc((short) 0x200), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003), TypeLibFunc(TypeLibFuncFlags.FUiDefault), SpecialName]
         int get_Max();
         [DispId(0x68030002), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         void set_Min([In, Out] ref int p0);

@@ -20,11 +20,11 @@ namespace AllaLin
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030004)]
         int get_LargeChange();
         /// <summary>
-        /// FUNCFLAG_FDEFAULTBIND, kept identical on both Max accessors.
+        /// FUiDefault, kept identical on both Max accessors.
         /// </summary>
-        [DispId(0x68030003), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x200)]
+        [DispId(0x68030003), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
         void set_Max([In, Out] ref int p0);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003), TypeLibFunc((short) 0x200), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003), TypeLibFunc(TypeLibFuncFlags.FUiDefault), SpecialName]
         int get_Max();
         [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_Min([In, Out] ref int p0);

@@ -8,7 +8,7 @@ namespace AllaLin
     /// Dispatch-only event interface for the vertical scroll bar; ids 1 and 2 must match the
     /// control.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1090), InterfaceType((short) 2), Guid("644079E8-BCBC-445B-87C9-240890C7B623")]
+    [ComImport, TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("644079E8-BCBC-445B-87C9-240890C7B623")]
     public interface __QSSVScroll
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

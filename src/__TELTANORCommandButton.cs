@@ -8,7 +8,7 @@ namespace AllaLin
     /// Source (event) interface, dispatch-only (InterfaceType 2), so events arrive through
     /// IDispatch.Invoke by DispId.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("C3AE1EE9-D7B6-414E-9CE5-217C111468BF"), TypeLibType((short) 0x1090)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("C3AE1EE9-D7B6-414E-9CE5-217C111468BF"), TypeLibType((short) 0x1090)]
     public interface __TELTANORCommandButton
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace AllaLin
     /// Dispatch-only event interface for the styled button; events bind by DispId, so keep the
     /// numbers.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1090), Guid("859667C2-75CB-4FBA-8C12-355561E04133")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1090), Guid("859667C2-75CB-4FBA-8C12-355561E04133")]
     public interface __TELTANORCoolButton
     {
         /// <summary>

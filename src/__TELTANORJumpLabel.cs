@@ -7,7 +7,7 @@ namespace AllaLin
     /// <summary>
     /// Dispatch-only event interface for the link label; Click uses the stock id -600.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1090), Guid("BA12B9A2-9EDC-4E7D-8986-CC5FA99818C7"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType((short) 0x1090), Guid("BA12B9A2-9EDC-4E7D-8986-CC5FA99818C7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __TELTANORJumpLabel
     {
         [DispId(-600), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace AllaLin
     /// <summary>
     /// Dispatch-only event interface for the button bar; Click reports which button was pressed.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1090), InterfaceType((short) 2), Guid("7F72B618-FFEC-4496-BD45-F56A4B01A2EE")]
+    [ComImport, TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7F72B618-FFEC-4496-BD45-F56A4B01A2EE")]
     public interface __TELTANORStdDlgCmdBtns
     {
         /// <summary>
