@@ -189,9 +189,7 @@ namespace AllaLin
             // asked for. It must match the interface that the sink helper for this control
             // implements.
             System.Guid guid = new System.Guid(0x1ec9b27e, 0x1e5f, 0x4343, 0x93, 0x5e, 0xea, 0x3c, 0x1f, 0xc5, 0x4b, 0x1a);
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint objTmp = null;
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out objTmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)objTmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             // A fresh list goes with the fresh connection point. Helpers from an earlier
             // connection, already unadvised, are never carried over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -228,9 +226,7 @@ namespace AllaLin
             // This GUID names the outgoing event interface looked up on the styled button. The
             // sink helpers for that control implement the matching interface.
             System.Guid guid = new System.Guid(0x859667c2, 0x75cb, 0x4fba, 0x8c, 0x12, 0x35, 0x55, 0x61, 0xe0, 0x41, 0x33);
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint objTmp = null;
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out objTmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)objTmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event __TELTANORCoolButton_ClickEventHandler Click
@@ -255,7 +251,7 @@ namespace AllaLin
 
                     // The cookie from Advise is stored on the helper because Unadvise needs that
                     // exact value. Without it this sink could not be disconnected.
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     // Only the delegate for this event is set on the new helper; its other
                     // delegate fields stay null. The control still calls every event method on
@@ -281,7 +277,7 @@ namespace AllaLin
                             // delegate built from the same method still removes its subscription.
                             // Only the first match is removed. A handler added twice needs two
                             // removes, and a handler that was never added changes nothing.
-                            if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(value) == true)
+                            if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(value))
                             {
                                 // The helper is taken off the list before Unadvise, and the loop
                                 // then breaks. Indices shifted by RemoveAt are never read again.
@@ -316,7 +312,7 @@ namespace AllaLin
                     __TELTANORCoolButton_SinkHelper sinkHelper = new __TELTANORCoolButton_SinkHelper();
                     Int32 cookie;
 
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseEnterDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -333,7 +329,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __TELTANORCoolButton_SinkHelper sinkHelper = (__TELTANORCoolButton_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_MouseEnterDelegate != null && sinkHelper.m_MouseEnterDelegate.Equals(value) == true)
+                            if (sinkHelper.m_MouseEnterDelegate != null && sinkHelper.m_MouseEnterDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -361,7 +357,7 @@ namespace AllaLin
                     __TELTANORCoolButton_SinkHelper sinkHelper = new __TELTANORCoolButton_SinkHelper();
                     Int32 cookie;
 
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseHoverDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -378,7 +374,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __TELTANORCoolButton_SinkHelper sinkHelper = (__TELTANORCoolButton_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_MouseHoverDelegate != null && sinkHelper.m_MouseHoverDelegate.Equals(value) == true)
+                            if (sinkHelper.m_MouseHoverDelegate != null && sinkHelper.m_MouseHoverDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -406,7 +402,7 @@ namespace AllaLin
                     __TELTANORCoolButton_SinkHelper sinkHelper = new __TELTANORCoolButton_SinkHelper();
                     Int32 cookie;
 
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseLeaveDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -423,7 +419,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __TELTANORCoolButton_SinkHelper sinkHelper = (__TELTANORCoolButton_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_MouseLeaveDelegate != null && sinkHelper.m_MouseLeaveDelegate.Equals(value) == true)
+                            if (sinkHelper.m_MouseLeaveDelegate != null && sinkHelper.m_MouseLeaveDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -469,9 +465,7 @@ namespace AllaLin
             // This GUID names the outgoing event interface looked up on the horizontal scroll bar.
             // The sink helpers for that control implement the matching interface.
             System.Guid guid = new System.Guid(0x695da86a, 0xd87a, 0x4fcd, 0xa3, 0xa0, 0xc8, 0x8e, 0x9b, 0xe, 0xe2, 0xd4);
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint objTmp = null;
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out objTmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)objTmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event __QSSHScroll_ChangeEventHandler Change
@@ -489,7 +483,7 @@ namespace AllaLin
 
                     // Each handler is advised separately, and its cookie is kept on its own helper
                     // for Unadvise.
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_ChangeDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -506,7 +500,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __QSSHScroll_SinkHelper sinkHelper = (__QSSHScroll_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_ChangeDelegate != null && sinkHelper.m_ChangeDelegate.Equals(value) == true)
+                            if (sinkHelper.m_ChangeDelegate != null && sinkHelper.m_ChangeDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -537,7 +531,7 @@ namespace AllaLin
                     __QSSHScroll_SinkHelper sinkHelper = new __QSSHScroll_SinkHelper();
                     Int32 cookie;
 
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_ScrollDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -554,7 +548,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __QSSHScroll_SinkHelper sinkHelper = (__QSSHScroll_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_ScrollDelegate != null && sinkHelper.m_ScrollDelegate.Equals(value) == true)
+                            if (sinkHelper.m_ScrollDelegate != null && sinkHelper.m_ScrollDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -600,9 +594,7 @@ namespace AllaLin
             // This GUID names the outgoing event interface looked up on the push button. The sink
             // helpers for that control implement the matching interface.
             System.Guid guid = new System.Guid(0xc3ae1ee9, 0xd7b6, 0x414e, 0x9c, 0xe5, 0x21, 0x7c, 0x11, 0x14, 0x68, 0xbf);
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint objTmp = null;
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out objTmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)objTmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event __TELTANORCommandButton_ClickEventHandler Click
@@ -620,7 +612,7 @@ namespace AllaLin
 
                     // Each handler is advised separately, and its cookie is kept on its own helper
                     // for Unadvise.
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_ClickDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -637,7 +629,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __TELTANORCommandButton_SinkHelper sinkHelper = (__TELTANORCommandButton_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(value) == true)
+                            if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -668,7 +660,7 @@ namespace AllaLin
                     __TELTANORCommandButton_SinkHelper sinkHelper = new __TELTANORCommandButton_SinkHelper();
                     Int32 cookie;
 
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseEnterDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -685,7 +677,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __TELTANORCommandButton_SinkHelper sinkHelper = (__TELTANORCommandButton_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_MouseEnterDelegate != null && sinkHelper.m_MouseEnterDelegate.Equals(value) == true)
+                            if (sinkHelper.m_MouseEnterDelegate != null && sinkHelper.m_MouseEnterDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -713,7 +705,7 @@ namespace AllaLin
                     __TELTANORCommandButton_SinkHelper sinkHelper = new __TELTANORCommandButton_SinkHelper();
                     Int32 cookie;
 
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseHoverDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -730,7 +722,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __TELTANORCommandButton_SinkHelper sinkHelper = (__TELTANORCommandButton_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_MouseHoverDelegate != null && sinkHelper.m_MouseHoverDelegate.Equals(value) == true)
+                            if (sinkHelper.m_MouseHoverDelegate != null && sinkHelper.m_MouseHoverDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -758,7 +750,7 @@ namespace AllaLin
                     __TELTANORCommandButton_SinkHelper sinkHelper = new __TELTANORCommandButton_SinkHelper();
                     Int32 cookie;
 
-                    m_ConnectionPoint.Advise((System.Object)sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseLeaveDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -775,7 +767,7 @@ namespace AllaLin
                         for (i = 0; i < cnt; i++)
                         {
                             __TELTANORCommandButton_SinkHelper sinkHelper = (__TELTANORCommandButton_SinkHelper)m_aEventSinkHelpers[i];
-                            if (sinkHelper.m_MouseLeaveDelegate != null && sinkHelper.m_MouseLeaveDelegate.Equals(value) == true)
+                            if (sinkHelper.m_MouseLeaveDelegate != null && sinkHelper.m_MouseLeaveDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

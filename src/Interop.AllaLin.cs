@@ -14,12 +14,10 @@ namespace AllaLin
 
 		private void Init()
 		{
-			IConnectionPoint tmpConnectionPoint = null;
 			Guid tmpIID = new Guid(new byte[] { 0xe8, 0x79, 0x40, 0x64, 0xbc, 0xbc, 0x5b, 0x44, 0x87, 0xc9, 0x24, 0x8, 0x90, 0xc7, 0xb6, 0x23 });
 			// If the container has no connection point for this interface, FindConnectionPoint
 			// fails and the COM error surfaces here, before any sink is advised.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_Change(AllaLin.__QSSVScroll_ChangeEventHandler handler)
@@ -201,10 +199,8 @@ namespace AllaLin
 
 		private void Init()
 		{
-			IConnectionPoint tmpConnectionPoint = null;
 			Guid tmpIID = new Guid(new byte[] { 0x18, 0xb6, 0x72, 0x7f, 0xec, 0xff, 0x96, 0x44, 0xbd, 0x45, 0xf5, 0x6a, 0x4b, 0x1, 0xa2, 0xee });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_Click(AllaLin.__TELTANORStdDlgCmdBtns_ClickEventHandler handler)
@@ -313,10 +309,8 @@ namespace AllaLin
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tmpConnectionPoint = null;
 			Guid tmpIID = new Guid(new byte[] { 0x17, 0x99, 0x21, 0x55, 0x88, 0xdc, 0x18, 0x46, 0xa9, 0x16, 0x41, 0xed, 0xc, 0xda, 0xc4, 0x18 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public __TELTANORInstaPrint_EventProvider (object container)
@@ -386,10 +380,8 @@ namespace AllaLin
 
 		private void Init()
 		{
-			IConnectionPoint tmpConnectionPoint = null;
 			Guid tmpIID = new Guid(new byte[] { 0xa2, 0xb9, 0x12, 0xba, 0xdc, 0x9e, 0x7d, 0x4e, 0x89, 0x86, 0xcc, 0x5f, 0xa9, 0x98, 0x18, 0xc7 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_Click(AllaLin.__TELTANORJumpLabel_ClickEventHandler handler)
