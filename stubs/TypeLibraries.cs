@@ -34,13 +34,11 @@ namespace TELTANORCtlSupportLib
     }
 
     /// <summary>
-    /// One value under the three names the interop files give the default: rounded end points.
+    /// Only the value the interop files use: the default, rounded end points.
     /// </summary>
     public enum TELTANOR_CtlDrawLineEndPointOption
     {
-        TELTANOR_CL_END_POINT_ROUNDED = 0,
-        TELTANOR_CtlDrawLineEndPointOptionDefault = 0,
-        CtlDrawLineEndPoint_Default = 0
+        TELTANOR_CtlDrawLineEndPointOptionDefault = 0
     }
 }
 
