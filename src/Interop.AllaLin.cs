@@ -14,10 +14,10 @@ namespace AllaLin
 
 		private void Init()
 		{
-			Guid tmpIID = new Guid(new byte[] { 0xe8, 0x79, 0x40, 0x64, 0xbc, 0xbc, 0x5b, 0x44, 0x87, 0xc9, 0x24, 0x8, 0x90, 0xc7, 0xb6, 0x23 });
+			Guid guid = new Guid(new byte[] { 0xe8, 0x79, 0x40, 0x64, 0xbc, 0xbc, 0x5b, 0x44, 0x87, 0xc9, 0x24, 0x8, 0x90, 0xc7, 0xb6, 0x23 });
 			// If the container has no connection point for this interface, FindConnectionPoint
 			// fails and the COM error surfaces here, before any sink is advised.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_Change(AllaLin.__QSSVScroll_ChangeEventHandler handler)
@@ -31,14 +31,14 @@ namespace AllaLin
 				if (m_ConnectionPoint == null)
 					Init();
 
-				__QSSVScroll_SinkHelper tmp = new __QSSVScroll_SinkHelper();
+				__QSSVScroll_SinkHelper sinkHelper = new __QSSVScroll_SinkHelper();
 				int cookie;
 				// Each added handler gets its own sink and its own Advise cookie, so the control
 				// calls every sink separately and one sink carries exactly one delegate.
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_ChangeDelegate = handler;
-				this.m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ChangeDelegate = handler;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		public void remove_Change(AllaLin.__QSSVScroll_ChangeEventHandler handler)
@@ -52,15 +52,15 @@ namespace AllaLin
 				int cnt = m_aEventSinkHelpers.Count, index = 0;
 				for (; index < cnt; index++)
 				{
-					__QSSVScroll_SinkHelper tmp = (__QSSVScroll_SinkHelper)m_aEventSinkHelpers[index];
-					if (tmp.m_ChangeDelegate != null  &&  (tmp.m_ChangeDelegate.Equals(handler)))
+					__QSSVScroll_SinkHelper sinkHelper = (__QSSVScroll_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_ChangeDelegate != null  &&  (sinkHelper.m_ChangeDelegate.Equals(handler)))
 					{
 						// Only the first sink whose delegate equals the handler is removed. A
 						// handler added twice has two sinks and needs two removals. Delegate
 						// equality compares target and method, so a new delegate over the same
 						// method still matches.
 						this.m_aEventSinkHelpers.RemoveAt(index);
-						this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						// cnt is the count before RemoveAt, so cnt of 1 means the last sink just
 						// went. In that case the connection point is released and both fields are
 						// nulled, so the next add runs Init again with a fresh list.
@@ -81,12 +81,12 @@ namespace AllaLin
 				if (m_ConnectionPoint == null)
 					Init();
 
-				__QSSVScroll_SinkHelper tmp = new __QSSVScroll_SinkHelper();
+				__QSSVScroll_SinkHelper sinkHelper = new __QSSVScroll_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_ScrollDelegate = handler;
-				this.m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ScrollDelegate = handler;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		public void remove_Scroll(AllaLin.__QSSVScroll_ScrollEventHandler handler)
@@ -98,14 +98,14 @@ namespace AllaLin
 				int cnt = m_aEventSinkHelpers.Count, index = 0;
 				for (; index < cnt; index++)
 				{
-					__QSSVScroll_SinkHelper tmp = (__QSSVScroll_SinkHelper)m_aEventSinkHelpers[index];
-					if (tmp.m_ScrollDelegate != null  &&  (tmp.m_ScrollDelegate.Equals(handler)))
+					__QSSVScroll_SinkHelper sinkHelper = (__QSSVScroll_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_ScrollDelegate != null  &&  (sinkHelper.m_ScrollDelegate.Equals(handler)))
 					{
 						// Same rule as for Change: the first matching Scroll sink is removed, and
 						// the connection point is released only when it was the last sink of any
 						// kind.
 						this.m_aEventSinkHelpers.RemoveAt(index);
-						this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (cnt > 1)
 							break;
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -138,8 +138,8 @@ namespace AllaLin
 				{
 					if (m_ConnectionPoint != null)
 					{
-						foreach (__QSSVScroll_SinkHelper tmp in this.m_aEventSinkHelpers)
-							this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						foreach (__QSSVScroll_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						Marshal.ReleaseComObject(m_ConnectionPoint);
 					}
 				}
@@ -199,8 +199,8 @@ namespace AllaLin
 
 		private void Init()
 		{
-			Guid tmpIID = new Guid(new byte[] { 0x18, 0xb6, 0x72, 0x7f, 0xec, 0xff, 0x96, 0x44, 0xbd, 0x45, 0xf5, 0x6a, 0x4b, 0x1, 0xa2, 0xee });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
+			Guid guid = new Guid(new byte[] { 0x18, 0xb6, 0x72, 0x7f, 0xec, 0xff, 0x96, 0x44, 0xbd, 0x45, 0xf5, 0x6a, 0x4b, 0x1, 0xa2, 0xee });
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_Click(AllaLin.__TELTANORStdDlgCmdBtns_ClickEventHandler handler)
@@ -210,12 +210,12 @@ namespace AllaLin
 				if (m_ConnectionPoint == null)
 					Init();
 
-				__TELTANORStdDlgCmdBtns_SinkHelper tmp = new __TELTANORStdDlgCmdBtns_SinkHelper();
+				__TELTANORStdDlgCmdBtns_SinkHelper sinkHelper = new __TELTANORStdDlgCmdBtns_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_ClickDelegate = handler;
-				this.m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ClickDelegate = handler;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		public void remove_Click(AllaLin.__TELTANORStdDlgCmdBtns_ClickEventHandler handler)
@@ -227,11 +227,11 @@ namespace AllaLin
 				int cnt = m_aEventSinkHelpers.Count, index = 0;
 				for (; index < cnt; index++)
 				{
-					__TELTANORStdDlgCmdBtns_SinkHelper tmp = (__TELTANORStdDlgCmdBtns_SinkHelper)m_aEventSinkHelpers[index];
-					if (tmp.m_ClickDelegate != null  &&  (tmp.m_ClickDelegate.Equals(handler)))
+					__TELTANORStdDlgCmdBtns_SinkHelper sinkHelper = (__TELTANORStdDlgCmdBtns_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_ClickDelegate != null  &&  (sinkHelper.m_ClickDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(index);
-						this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (cnt > 1)
 							break;
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -259,8 +259,8 @@ namespace AllaLin
 				{
 					if (m_ConnectionPoint != null)
 					{
-						foreach (__TELTANORStdDlgCmdBtns_SinkHelper tmp in this.m_aEventSinkHelpers)
-							this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						foreach (__TELTANORStdDlgCmdBtns_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						Marshal.ReleaseComObject(m_ConnectionPoint);
 					}
 				}
@@ -309,8 +309,8 @@ namespace AllaLin
 		/// </summary>
 		private void Init()
 		{
-			Guid tmpIID = new Guid(new byte[] { 0x17, 0x99, 0x21, 0x55, 0x88, 0xdc, 0x18, 0x46, 0xa9, 0x16, 0x41, 0xed, 0xc, 0xda, 0xc4, 0x18 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
+			Guid guid = new Guid(new byte[] { 0x17, 0x99, 0x21, 0x55, 0x88, 0xdc, 0x18, 0x46, 0xa9, 0x16, 0x41, 0xed, 0xc, 0xda, 0xc4, 0x18 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public __TELTANORInstaPrint_EventProvider (object container)
@@ -380,8 +380,8 @@ namespace AllaLin
 
 		private void Init()
 		{
-			Guid tmpIID = new Guid(new byte[] { 0xa2, 0xb9, 0x12, 0xba, 0xdc, 0x9e, 0x7d, 0x4e, 0x89, 0x86, 0xcc, 0x5f, 0xa9, 0x98, 0x18, 0xc7 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
+			Guid guid = new Guid(new byte[] { 0xa2, 0xb9, 0x12, 0xba, 0xdc, 0x9e, 0x7d, 0x4e, 0x89, 0x86, 0xcc, 0x5f, 0xa9, 0x98, 0x18, 0xc7 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_Click(AllaLin.__TELTANORJumpLabel_ClickEventHandler handler)
@@ -391,12 +391,12 @@ namespace AllaLin
 				if (m_ConnectionPoint == null)
 					Init();
 
-				__TELTANORJumpLabel_SinkHelper tmp = new __TELTANORJumpLabel_SinkHelper();
+				__TELTANORJumpLabel_SinkHelper sinkHelper = new __TELTANORJumpLabel_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_ClickDelegate = handler;
-				this.m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ClickDelegate = handler;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		public void remove_Click(AllaLin.__TELTANORJumpLabel_ClickEventHandler handler)
@@ -408,11 +408,11 @@ namespace AllaLin
 				int cnt = m_aEventSinkHelpers.Count, index = 0;
 				for (; index < cnt; index++)
 				{
-					__TELTANORJumpLabel_SinkHelper tmp = (__TELTANORJumpLabel_SinkHelper)m_aEventSinkHelpers[index];
-					if (tmp.m_ClickDelegate != null  &&  (tmp.m_ClickDelegate.Equals(handler)))
+					__TELTANORJumpLabel_SinkHelper sinkHelper = (__TELTANORJumpLabel_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_ClickDelegate != null  &&  (sinkHelper.m_ClickDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(index);
-						this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (cnt > 1)
 							break;
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -432,12 +432,12 @@ namespace AllaLin
 
 				// Mouse handlers are advised as separate sinks, just like Click ones, so one label
 				// with four handlers holds four connections to the control.
-				__TELTANORJumpLabel_SinkHelper tmp = new __TELTANORJumpLabel_SinkHelper();
+				__TELTANORJumpLabel_SinkHelper sinkHelper = new __TELTANORJumpLabel_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_MouseEnterDelegate = handler;
-				this.m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_MouseEnterDelegate = handler;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		public void remove_MouseEnter(AllaLin.__TELTANORJumpLabel_MouseEnterEventHandler handler)
@@ -449,14 +449,14 @@ namespace AllaLin
 				int cnt = m_aEventSinkHelpers.Count, index = 0;
 				for (; index < cnt; index++)
 				{
-					__TELTANORJumpLabel_SinkHelper tmp = (__TELTANORJumpLabel_SinkHelper)m_aEventSinkHelpers[index];
+					__TELTANORJumpLabel_SinkHelper sinkHelper = (__TELTANORJumpLabel_SinkHelper)m_aEventSinkHelpers[index];
 					// The match is made only against the MouseEnter delegate, so removing a
 					// handler never detaches a sink that was added for a different event, even if
 					// the same method was used there.
-					if (tmp.m_MouseEnterDelegate != null  &&  (tmp.m_MouseEnterDelegate.Equals(handler)))
+					if (sinkHelper.m_MouseEnterDelegate != null  &&  (sinkHelper.m_MouseEnterDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(index);
-						this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (cnt > 1)
 							break;
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -474,12 +474,12 @@ namespace AllaLin
 				if (m_ConnectionPoint == null)
 					Init();
 
-				__TELTANORJumpLabel_SinkHelper tmp = new __TELTANORJumpLabel_SinkHelper();
+				__TELTANORJumpLabel_SinkHelper sinkHelper = new __TELTANORJumpLabel_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_MouseHoverDelegate = handler;
-				this.m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_MouseHoverDelegate = handler;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		public void remove_MouseHover(AllaLin.__TELTANORJumpLabel_MouseHoverEventHandler handler)
@@ -491,11 +491,11 @@ namespace AllaLin
 				int cnt = m_aEventSinkHelpers.Count, index = 0;
 				for (; index < cnt; index++)
 				{
-					__TELTANORJumpLabel_SinkHelper tmp = (__TELTANORJumpLabel_SinkHelper)m_aEventSinkHelpers[index];
-					if (tmp.m_MouseHoverDelegate != null  &&  (tmp.m_MouseHoverDelegate.Equals(handler)))
+					__TELTANORJumpLabel_SinkHelper sinkHelper = (__TELTANORJumpLabel_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_MouseHoverDelegate != null  &&  (sinkHelper.m_MouseHoverDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(index);
-						this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (cnt > 1)
 							break;
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -513,12 +513,12 @@ namespace AllaLin
 				if (m_ConnectionPoint == null)
 					Init();
 
-				__TELTANORJumpLabel_SinkHelper tmp = new __TELTANORJumpLabel_SinkHelper();
+				__TELTANORJumpLabel_SinkHelper sinkHelper = new __TELTANORJumpLabel_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_MouseLeaveDelegate = handler;
-				this.m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_MouseLeaveDelegate = handler;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		public void remove_MouseLeave(AllaLin.__TELTANORJumpLabel_MouseLeaveEventHandler handler)
@@ -530,11 +530,11 @@ namespace AllaLin
 				int cnt = m_aEventSinkHelpers.Count, index = 0;
 				for (; index < cnt; index++)
 				{
-					__TELTANORJumpLabel_SinkHelper tmp = (__TELTANORJumpLabel_SinkHelper)m_aEventSinkHelpers[index];
-					if (tmp.m_MouseLeaveDelegate != null  &&  (tmp.m_MouseLeaveDelegate.Equals(handler)))
+					__TELTANORJumpLabel_SinkHelper sinkHelper = (__TELTANORJumpLabel_SinkHelper)m_aEventSinkHelpers[index];
+					if (sinkHelper.m_MouseLeaveDelegate != null  &&  (sinkHelper.m_MouseLeaveDelegate.Equals(handler)))
 					{
 						this.m_aEventSinkHelpers.RemoveAt(index);
-						this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						if (cnt > 1)
 							break;
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -577,8 +577,8 @@ namespace AllaLin
 				{
 					if (m_ConnectionPoint != null)
 					{
-						foreach (__TELTANORJumpLabel_SinkHelper tmp in this.m_aEventSinkHelpers)
-							this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						foreach (__TELTANORJumpLabel_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						Marshal.ReleaseComObject(m_ConnectionPoint);
 					}
 				}
