@@ -1,6 +1,5 @@
 namespace AllaLin
 {
-    using System;
     using System.Runtime.InteropServices;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace AllaLin
 {
-    using System;
     using System.Runtime.InteropServices;
 
     [ClassInterface(ClassInterfaceType.None), ComImport, ComSourceInterfaces("AllaLin.__TELTANORInstaPrint\0\0"), Guid("61B1381D-55A4-4EC5-A391-2F9AF840B7FE"), TypeLibType(TypeLibTypeFlags.FControl)]
